@@ -1,4 +1,3 @@
-using PELRILOR.Core.Extensions;
 using PELRILOR.Core.MVVM;
 using PELRILOR.Core.Types;
 

@@ -1,0 +1,12 @@
+namespace PELRILOR.Core.Types;
+
+/// <summary>
+/// The icon a notification dialog shows.
+/// </summary>
+public enum NotificationIcon
+{
+    Information,
+    Question,
+    Warning,
+    Error
+}
