@@ -12,15 +12,11 @@ public class NotificationIconConverter : IValueConverter {
     /// "Icon", for example "ErrorIcon".
     /// </summary>
     public object Convert(object value, Type targetType, object parameter, CultureInfo culture) {
-        if (value is NotificationIcon) {
-            NotificationIcon iconValue = (NotificationIcon)value;
+        if (value is NotificationIcon iconValue) {
             var resourcesDictionary = Application.LoadComponent(new Uri("/PELRILOR.Core.Module;component/Resources/ImagePackDictionary.xaml", UriKind.RelativeOrAbsolute)) as ResourceDictionary;
             var key = $"{iconValue}Icon";
-            if (resourcesDictionary!.Contains(key)) {
-                var image = resourcesDictionary[key] as BitmapImage;
-                if (image != null) {
-                    return image;
-                }
+            if (resourcesDictionary!.Contains(key) && resourcesDictionary[key] is BitmapImage image) {
+                return image;
             }
         }
 
