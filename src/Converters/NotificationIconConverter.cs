@@ -26,6 +26,6 @@ public class NotificationIconConverter : IValueConverter {
     }
 
     public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) {
-        throw new NotImplementedException("ConvertBack is not implemented for IconEnumToImageConverter.");
+        throw new NotImplementedException("ConvertBack is not implemented for NotificationIconConverter.");
     }
 }
