@@ -1,5 +1,4 @@
 using System.Windows;
-using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using PELRILOR.Core.Module.ViewModels;
 using PELRILOR.Core.Types;
@@ -15,10 +14,9 @@ public partial class NotificationDialog : Window {
         DataContext = notificationDialogViewModel;
         SizeToContent = SizeToContent.WidthAndHeight;
         m_notificationViewModel = notificationDialogViewModel;
-        Converters.NotificationIconConverter converter = new Converters.NotificationIconConverter();
         // If the icon is missing from the dictionary the converter returns UnsetValue, the cast
         // yields null, and the window keeps its default icon.
-        Icon = (ImageSource)(converter.Convert(notificationDialogViewModel.Icon, typeof(BitmapImage), null, null) as BitmapImage)!;
+        Icon = new Converters.NotificationIconConverter().Convert(notificationDialogViewModel.Icon, typeof(BitmapImage), null, null) as BitmapImage;
         // With None only OK remains, so Cancel is hidden and OK spans both columns.
         if (m_notificationViewModel.Buttons == NotificationButton.None) {
             BtnCancel.Visibility = Visibility.Hidden;
