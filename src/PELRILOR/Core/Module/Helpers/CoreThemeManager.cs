@@ -11,10 +11,9 @@ public static class CoreThemeManager {
     /// </summary>
     public static void ApplyTheme(DependencyObject dependencyObject) {
         Windows11LightThemeSettings windows11 = new();
-        var windows11Theme = new Theme { ThemeName = "Windows11Light" };
         windows11.FontFamily= new FontFamily("Kalameh");
         SfSkinManager.RegisterThemeSettings("Windows11Light", windows11);
-        SfSkinManager.SetTheme(dependencyObject, windows11Theme);
+        SfSkinManager.SetTheme(dependencyObject, new Theme { ThemeName = "Windows11Light" });
         // Runs after the plain theme, limiting it to the listed control types.
         SfSkinManager.SetTheme(dependencyObject, new Theme("Windows11Light", new[] { "TabControlExt", "ButtonAdv", "RibbonBar" }));
     }
